@@ -8,8 +8,8 @@ using System.Threading;	// スレッド用
 
 /// <summary>
 /// Add-in part that hooks the host's Windows Forms message loop through IMessageFilter. Once
-/// StartListening has run, every WM_KEYDOWN updates LastKeyPressed, then raises KeyPressed, then
-/// raises at most one per-key event whose name matches the Keys member.
+/// StartListening has run, every WM_KEYDOWN or WM_SYSKEYDOWN updates LastKeyPressed, then raises
+/// KeyPressed, then raises at most one per-key event whose name matches the Keys member.
 /// </summary>
 public class MyClass :
   Stardraw.Control.BaseInPortInstance
@@ -20,6 +20,8 @@ public class MyClass :
     // CF. winuser.h
     private const int WM_KEYDOWN = 0x0100;
     private const int WM_KEYUP = 0x0101;
+    // Alt, Alt+キー、F10 はこちらで届く
+    private const int WM_SYSKEYDOWN = 0x0104;
     // 最後に押されたキーの格納用（仮）
     private Keys lastKeyPressed;
 
@@ -77,7 +79,7 @@ public class MyClass :
     EventHandler handler = null;
     // Only key-down messages are acted on. Holding a key makes Windows repeat WM_KEYDOWN, so
     // KeyPressed and the per-key event fire once per repeat, not once per physical press.
-    if (m.Msg == WM_KEYDOWN)
+    if (m.Msg == WM_KEYDOWN || m.Msg == WM_SYSKEYDOWN)
     {
       // 何かメッセージを受諾したら、
       //
