@@ -84,7 +84,7 @@ public class MyClass :
       // 何かメッセージを受諾したら、
       //
       // 先ず、名称を取得しておく
-      Keys key = (Keys)((int)m.WParam & 0xFFFF);
+      Keys key = (Keys)(int)m.WParam & Keys.KeyCode;
       // The key code is the low 16 bits of WParam. The Keys modifier flags (Shift 0x10000, Control
       // 0x20000, Alt 0x40000) sit above that mask, so the key value never carries them. For
       // example, pressing A gives 0x41, which is Keys.A, whether or not Shift is held.
