@@ -8,7 +8,7 @@ using Stardraw.Project;
 using Xunit;
 
 /// <summary>
-/// The listening jobs through a real Windows Forms message loop, with the part joined by the
+/// Listening through a real Windows Forms message loop, with the part joined by the
 /// example's host form as the host joins it, and real keys pressed with xdotool. Kept in one class
 /// so that xunit runs these one after another.
 /// </summary>

@@ -6,7 +6,7 @@ using Stardraw.Project;
 using Xunit;
 
 /// <summary>
-/// The rules the listening jobs rest on, through PreFilterMessage, the call the message loop makes.
+/// The rules that listening rests on, through PreFilterMessage, the call the message loop makes.
 /// </summary>
 public class PreFilterMessageTests
 {
